@@ -109,7 +109,7 @@ namespace RevexCOMLib
                 _unit = getUnit(items[3]);
                 _id = (items[4].ToLower() == "id");
                 _cal = (items[5].ToLower() == "cal");
-                _inv = (items[6].ToLower() == "inv");
+                _inv = (items[6].Trim().ToLower() == "inv");
                 parseSucces = true;
 
             }
