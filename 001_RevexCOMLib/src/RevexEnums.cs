@@ -32,6 +32,8 @@ namespace RevexCOMLib
         Pext = 15,
         Sext = 16,
         cosFext = 17,
+        t_Uo_Battery = 18,
+        t_Uo_SignalSource = 19,
     }
 
     public enum enRevexUnit
@@ -58,6 +60,12 @@ namespace RevexCOMLib
         Repeat = 1,
         Start = 2,
         Stop = 3,
+    }
+
+    public enum enRevexExportFormat
+    {
+        Csv = 0,
+        Txt = 1,
     }
 
     public enum enRevexValidSettingCommands

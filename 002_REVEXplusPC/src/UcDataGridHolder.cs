@@ -180,8 +180,8 @@ namespace REVEXplusPC
             else                            
                 row.MeasuredValue = RevexDataParser.GetPrimeValue(primedata);
             
-            // u_none shows as "-" rather than the enum name.
-            row.UnitType = (unit == enRevexUnit.u_none) ? "-" : unit.ToString();
+            // none shows as "-" rather than the enum name.
+            row.UnitType = (unit == enRevexUnit.none) ? "-" : unit.ToString();
             
             // this should have been set
             row.Id = id;
@@ -195,6 +195,10 @@ namespace REVEXplusPC
             // Accepting at once keeps every row Unchanged, so ResultData never holds pending
             // inserts.
             _data.AcceptChanges();
+            // Mono's DataGridView raises no RowsAdded for rows added to its data source, so there
+            // the new row is reported here.
+            if (Type.GetType("Mono.Runtime") != null)
+                dgvMain_RowsAdded(dgvMain, null);
 
             // scroll to last + 1 row (title)
             dgvMain.FirstDisplayedScrollingRowIndex = dgvMain.Rows.GetLastRow(DataGridViewElementStates.None);

@@ -427,7 +427,7 @@ namespace REVEXplusPC
 			// pause a fixed 1000 ms on this thread, and the other waits block until replies arrive
 			// or the given limit is reached.
 			_COMCore.SendToCOMPort(macroStepItem.StepDefinition);
-			if(macroStepItem.CommandType == enRevexCommandType.Single)
+			if(macroStepItem.Command.ToLower() == "<single>")
 			{
 				System.Threading.Thread.Sleep(1000);
 			}
