@@ -11,7 +11,7 @@ gcc -shared -fPIC -o stubs/obj/modemlines.so stubs/modemlines.c -ldl
 python3 stubs/revex_device.py &
 device=$!
 trap 'kill $device 2>/dev/null' EXIT
-until [ -L /dev/ttyUSB0 ] && [ -e /dev/ttyUSB0 ]; do sleep 0.1; done
+until [ -L /dev/ttyUSB0 ] && [ -e /dev/ttyUSB0 ]; do kill -0 $device; sleep 0.1; done
 cd 002_REVEXplusPC/bin/Debug/net48
 run=(env LD_PRELOAD="$root/stubs/obj/modemlines.so" mono REVEXplusPC.exe "$@")
 if [ -z "$DISPLAY" ]; then run=(xvfb-run -a "${run[@]}"); fi

@@ -44,7 +44,7 @@ namespace REVEXplusPC
                 cells.Add(true);
                 foreach (string column in columnLabels.Keys)
                     cells.Add(row[column]);
-                dgvRows.Rows.Add(cells.ToArray());
+                dgvRows.Rows[dgvRows.Rows.Add(cells.ToArray())].Tag = row;
             }
         }
 
@@ -57,10 +57,11 @@ namespace REVEXplusPC
             {
                 dgvRows.EndEdit();
                 DataTable selected = _data.Clone();
-                for (int i = 0; i < _data.Rows.Count; i++)
+                // Each shown row keeps its data row, so a grid sorted by the user still picks the right ones.
+                foreach (DataGridViewRow shown in dgvRows.Rows)
                 {
-                    if (Convert.ToBoolean(dgvRows.Rows[i].Cells[colPicked.Index].Value))
-                        selected.ImportRow(_data.Rows[i]);
+                    if (Convert.ToBoolean(shown.Cells[colPicked.Index].Value))
+                        selected.ImportRow((DataRow)shown.Tag);
                 }
                 return selected;
             }
