@@ -11,13 +11,13 @@ namespace REVEXplusPC.Tests
     public class MacroPerformingTests
     {
         [Fact]
-        public async Task APermitGivenBeforeTheWaitCountsAndALimitEndsTheWait()
+        public void APermitGivenBeforeTheWaitCountsAndALimitEndsTheWait()
         {
             frmMacroPerforming performer = new frmMacroPerforming("m", "<Start>");
 
             performer.PermitNextStep();
             Task wait = Task.Run(() => performer.WaitForPermitNextStep(int.MaxValue));
-            Assert.Same(wait, await Task.WhenAny(wait, Task.Delay(2000)));
+            Assert.True(wait.Wait(2000));
 
             Stopwatch waited = Stopwatch.StartNew();
             performer.WaitForPermitNextStep(1);
