@@ -15,7 +15,7 @@ namespace REVEXplusPC.Tests
         }
 
         [Fact]
-        public void ThePortPassesOnOneWholeLinePerCallAndSkipsEmptyLines()
+        public void ThePortPassesOnEveryWholeLineOfAChunkAndSkipsEmptyLines()
         {
             COMPortBase port = new COMPortBase();
             List<string> lines = new List<string>();
@@ -26,7 +26,7 @@ namespace REVEXplusPC.Tests
                 receive(port, "REVEXdataReceived", "x\tRpe\t0,");
                 Assert.Empty(lines);
                 receive(port, "REVEXdataReceived", "12\tOhm\t\t\t\r\n\r\ny\tU\t230\tV\t\t\t\r\nz");
-                receive(port, "REVEXdataReceived", "");
+                Assert.Equal(2, lines.Count);
                 receive(port, "REVEXdataReceived", "\r\n");
             }
             finally

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using RevexCOMLib;
 using Xunit;
 
@@ -20,6 +22,24 @@ namespace REVEXplusPC.Tests
             Assert.False(parser.Cal);
             Assert.True(parser.Inv);
             Assert.Equal("", parser.MeasuredValueExceeded);
+        }
+
+        [Fact]
+        public void ACommaDecimalValueReadsTheSameWhereDotGroupsThousands()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                RevexDataParser parser = new RevexDataParser();
+
+                Assert.True(parser.ParseRevexData("x\tIsub\t0,523\tA\t\t\t\r\n"));
+                Assert.Equal(0.523, parser.MeasuredValue, 6);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

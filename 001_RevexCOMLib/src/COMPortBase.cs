@@ -198,8 +198,10 @@ namespace RevexCOMLib
                         {
                             COMPortSelected.ReadTimeout = 5000;
                             COMPortSelected.WriteTimeout = 5000;
-                            // The handlers are attached after every successful open, so opening
-                            // the same port object again adds them a second time.
+                            // The handlers are attached after every successful open; any attached
+                            // by an earlier open of the same port object are taken off first.
+                            COMPortSelected.DataReceived -= SerialDataReceivedEventHandler1;
+                            COMPortSelected.ErrorReceived -= SerialErrorReceivedEventHandler1;
                             COMPortSelected.DataReceived += SerialDataReceivedEventHandler1;
                             COMPortSelected.ErrorReceived += SerialErrorReceivedEventHandler1;
                             if (_userInterfaceDataRecieve != null)
@@ -244,13 +246,18 @@ namespace RevexCOMLib
         {
             try
             {
-                // With an empty message this only passes on a full line if one is already waiting
-                // in the buffer.
-                sendDataToUserInterface("StatusInfo", "");
+                // The notices go straight to the UI; the buffer holds only received data.
+                if (_userInterfaceDataRecieve != null)
+                {
+                    _userInterfaceDataRecieve("StatusInfo", "");
+                }
                 if (comPort != null && comPort.IsOpen)
                 {
                     comPort.Close();
-                    sendDataToUserInterface("CurrentSettingsData", "");
+                    if (_userInterfaceDataRecieve != null)
+                    {
+                        _userInterfaceDataRecieve("CurrentSettingsData", "");
+                    }
                 }
             }
             catch (InvalidOperationException ex1)
@@ -281,8 +288,8 @@ namespace RevexCOMLib
                 // themselves.
                 string str = COMPortSelected.ReadExisting();
                 ReceivedDataLength += str.Length;
-                // Chunks are joined in the buffer and passed on one "\r\n"-ended line at a time;
-                // any text after it waits for the next chunk.
+                // Chunks are joined in the buffer and every "\r\n"-ended line is passed on; any
+                // text after the last one waits for the next chunk.
                 sendDataToUserInterface("REVEXdataReceived", str);
             }
             catch (Exception ex)
@@ -329,7 +336,10 @@ namespace RevexCOMLib
             catch (InvalidOperationException ex1) {
                 sendExceptionToUserInterface(MODULE_NAME, ex1);
                 IsParameterChanged = true;
-                sendDataToUserInterface("DisplayCurrentSettings", "");
+                if (_userInterfaceDataRecieve != null)
+                {
+                    _userInterfaceDataRecieve("DisplayCurrentSettings", "");
+                }
             }
             catch (UnauthorizedAccessException ex2)
             {
@@ -379,12 +389,12 @@ namespace RevexCOMLib
 
         private void sendDataToUserInterface(string action, string msg)
         {
-            // Only the first full line is returned on each call; more lines stay buffered until
-            // the next call.
+            // Each full line in the buffer is passed on in turn; an unfinished one stays buffered.
             string data = processDataFromBuffer(msg);
-            if ((_userInterfaceDataRecieve != null) && (data != ""))
+            while ((_userInterfaceDataRecieve != null) && (data != ""))
             {
                 _userInterfaceDataRecieve(action, data);
+                data = processDataFromBuffer("");
             }
         }
 

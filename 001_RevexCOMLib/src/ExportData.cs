@@ -79,11 +79,14 @@ namespace RevexCOMLib
             {
                 foreach (string key in lineContent.Keys)
                 {
-                    // Each value is followed by the delimiter, and the last one is cut below; that
-                    // cut assumes a one-character delimiter.
-                    line += string.Format("{0}" + DataDelimiter, lineContent[key]);
+                    // Each value is followed by the delimiter, and the last one is cut below. A value
+                    // holding the delimiter, a quote or a line break is quoted, its quotes doubled.
+                    string value = lineContent[key];
+                    if ((!string.IsNullOrEmpty(DataDelimiter) && value.Contains(DataDelimiter)) || value.IndexOfAny(new char[] { '"', '\r', '\n' }) >= 0)
+                        value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                    line += string.Format("{0}" + DataDelimiter, value);
                 }
-                if (line.Length > 0) line = line.Substring(0, line.Length - 1);
+                if (line.Length > 0) line = line.Substring(0, line.Length - (DataDelimiter == null ? 0 : DataDelimiter.Length));
                 // With LineDelimiter unset the lines run together, because null joins as empty
                 // text.
                 result += line + LineDelimiter;

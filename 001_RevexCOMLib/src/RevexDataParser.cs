@@ -207,9 +207,10 @@ namespace RevexCOMLib
             // MeasuredValueExceeded relies on.
             if (textValue == "1----") return measValue;
 
-            // Tries '.' and then ',' as decimal mark under the current culture; for example
-            // "0,523" becomes 0.523 in either culture.
-            if (double.TryParse(textValue.Replace(",", "."), out measValue))
+            // The tester's ',' decimal mark is read as '.' in the invariant culture, so a culture
+            // that groups thousands with '.' does not turn "0,523" into 523; then ',' under the
+            // current culture is tried.
+            if (double.TryParse(textValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out measValue))
                 return measValue;
             else if (double.TryParse(textValue.Replace(".", ","), out measValue))
                 return measValue;
