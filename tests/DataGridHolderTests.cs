@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using RevexCOMLib;
 using Xunit;
@@ -15,6 +17,15 @@ namespace REVEXplusPC.Tests
             grid.AddLine(parser.Description, parser.MeasureType, parser.MeasuredValue, parser.MeasuredValueExceeded,
                 parser.Unit, parser.Id, parser.Cal, parser.Inv, DateTime.Now, parser.PrimeData);
             return grid.ResultData.Rows[grid.ResultData.Rows.Count - 1];
+        }
+
+        // Mono's grid raises no CellValidating, so the cell is validated here as leaving it does on Windows.
+        private static bool rejects(DataGridView view, string column, string text)
+        {
+            DataGridViewCellValidatingEventArgs e = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
+                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { view.Columns[column].Index, 0, text }, null);
+            typeof(DataGridView).GetMethod("OnCellValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { e });
+            return e.Cancel;
         }
 
         [Fact]
@@ -41,6 +52,27 @@ namespace REVEXplusPC.Tests
                 Assert.Equal(new object[] { 3, "-", true }, new object[] { third["MeasureNum"], third["UnitType"], third["Inv"] });
                 Assert.Equal(new object[] { 3, "Uo", "0" }, new object[] { fourth["MeasureNum"], fourth["MeasuringType"], fourth["MeasuredValue"] });
                 Assert.Equal(3, grid.CurrentMeasuringNumber);
+            }
+        }
+
+        [Fact]
+        public void ARejectedEditInASortedGridLeavesTheOtherRowsAlone()
+        {
+            using (Form form = new Form())
+            {
+                ucDataGridHolder grid = new ucDataGridHolder();
+                form.Controls.Add(grid);
+                form.Show();
+                grid.AddLine("a", enRevexMeasureType.Rpe, 0.1, "", enRevexUnit.Ohm, false, false, false, new DateTime(2026, 1, 1), "a\tRpe\t0,1\tOhm\t\t\t\r\n");
+                grid.AddLine("b", enRevexMeasureType.Rpe, 0.2, "", enRevexUnit.Ohm, false, false, false, new DateTime(2026, 1, 2), "b\tRpe\t0,2\tOhm\t\t\t\r\n");
+                DataGridView view = (DataGridView)grid.Controls.Find("dgvMain", true)[0];
+                view.Sort(view.Columns["colMeasuringNum"], ListSortDirection.Descending);
+
+                Assert.True(rejects(view, "colCreatedOn", "x"));
+                Assert.True(rejects(view, "colMeasuringNum", "x"));
+                DataTable data = grid.ResultData;
+                Assert.Equal(new object[] { 1, new DateTime(2026, 1, 1), 2, new DateTime(2026, 1, 2) },
+                    new object[] { data.Rows[0]["MeasureNum"], data.Rows[0]["CreatedOn"], data.Rows[1]["MeasureNum"], data.Rows[1]["CreatedOn"] });
             }
         }
     }

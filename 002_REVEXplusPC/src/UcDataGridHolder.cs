@@ -160,9 +160,6 @@ namespace REVEXplusPC
             // shows the number the next reading will get.
             row.MeasureNum = Int32.Parse(tbNextMeasuringOrderNum.Text);                   // and current value in box
 
-            // increment based on cb_Checked value
-            CurrentMeasuringNumber = CurrentMeasuringNumber + ((this.cbDoNotIncrement.Checked || (this.CurrentMeasuringNumber >= 999999999)) ? 0 : 1);
-
             row.Note = description;
 
             // Both Uo variants share one label in the table, so the grid cannot tell them apart
@@ -192,6 +189,8 @@ namespace REVEXplusPC
 
             // add data and fit size again
             _data.Rows.Add(row);
+            // increment based on cb_Checked value, once the row is in, so a failed add uses no number
+            CurrentMeasuringNumber = CurrentMeasuringNumber + ((this.cbDoNotIncrement.Checked || (this.CurrentMeasuringNumber >= 999999999)) ? 0 : 1);
             // Accepting at once keeps every row Unchanged, so ResultData never holds pending
             // inserts.
             _data.AcceptChanges();
@@ -225,7 +224,7 @@ namespace REVEXplusPC
             {
                 // Any exception from Invoke or from AccessForm, such as a bad primedata split or
                 // no window handle yet, is logged and swallowed, so the caller never sees a failed
-                // add.
+                // add; the measuring number is not used up by it.
                 LogBase.Add("DataGrid.AccessFromMarshall", ex.Message);
             }
         }
@@ -301,9 +300,9 @@ namespace REVEXplusPC
                 catch
                 {
                     e.Cancel = true;
-                    // The cell's committed value is written back to the table so the rejected text
-                    // does not reach the row.
-                    _data.Rows[e.RowIndex][colMeasuringNum.Index] = dgvMain.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                    // The cell's committed value is written back to the grid row's own data row (the
+                    // grid may be sorted) so the rejected text does not reach the row.
+                    ((DataRowView)dgvMain.Rows[e.RowIndex].DataBoundItem).Row[colMeasuringNum.Index] = dgvMain.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 }
             }
             // check it see if the datetime is ok (in case user edits it)
@@ -318,7 +317,7 @@ namespace REVEXplusPC
                 catch
                 {
                     e.Cancel = true;
-                    _data.Rows[e.RowIndex][colCreatedOn.Index] = dgvMain.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                    ((DataRowView)dgvMain.Rows[e.RowIndex].DataBoundItem).Row[colCreatedOn.Index] = dgvMain.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 }
             }
         }

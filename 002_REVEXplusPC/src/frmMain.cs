@@ -508,8 +508,10 @@ namespace REVEXplusPC
 					rtfViewForm.Show();
 				}
 			}
-			catch
-			{}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, MUIBase.GetLabel("COMMON_LABEL_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			this.Cursor = Cursors.Default;
 		}
 		
