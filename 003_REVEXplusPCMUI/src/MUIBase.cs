@@ -43,13 +43,15 @@ namespace REVEXplusPC_MUI
                 }
                 if (_current_translations == null)
                 {
-                    _current_translations = new Dictionary<string, string>();
+                    Dictionary<string, string> translations = new Dictionary<string, string>();
                     foreach (DataRow dr in _data.Tables["srctable"].Rows)
                     {
                         // Each key's text comes from the column named "LNG_" plus the selected
-                        // code, e.g. "LNG_EN" for code "EN". A repeated key makes Add throw.
-                        _current_translations.Add(dr["lngcode"].ToString(), dr["LNG_" + SelectedLanguageCode].ToString());
+                        // code, e.g. "LNG_EN" for code "EN". A repeated key makes Add throw, and
+                        // then no half-filled cache is kept.
+                        translations.Add(dr["lngcode"].ToString(), dr["LNG_" + SelectedLanguageCode].ToString());
                     }
+                    _current_translations = translations;
                 }
                 return _current_translations;
             }
