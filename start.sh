@@ -12,7 +12,7 @@ python3 stubs/revex_device.py &
 device=$!
 trap 'kill $device 2>/dev/null' EXIT
 until [ -L /dev/ttyUSB0 ] && [ -e /dev/ttyUSB0 ]; do kill -0 $device; sleep 0.1; done
-cd 002_REVEXplusPC/bin/Debug/net48
+cd REVEXplusPC/bin/Debug/net48
 run=(env LD_PRELOAD="$root/stubs/obj/modemlines.so" mono REVEXplusPC.exe "$@")
 if [ -z "$DISPLAY" ]; then run=(xvfb-run -a -s "-noreset -screen 0 1280x1024x24" "${run[@]}"); fi
 "${run[@]}"
