@@ -17,8 +17,8 @@ namespace RevexCOMLib
         public static string NO_COM_PORTS_MESSAGE = "No COM ports found! Please attach a COM-port device.";
         private static UserInterfaceDataEventHandler _userInterfaceDataRecieve;
         public WriteToCOMPortDelegate WriteToCOMPortDelegateInstance;
-        private SerialDataReceivedEventHandler SerialDataReceivedEventHandler1;
-        private SerialErrorReceivedEventHandler SerialErrorReceivedEventHandler1;
+        private SerialDataReceivedEventHandler _dataReceivedHandler;
+        private SerialErrorReceivedEventHandler _errorReceivedHandler;
         private Handshake _savedHandshake;
         private SerialPort _previousPort;
         private SerialPort _selectedPort;
@@ -176,9 +176,9 @@ namespace RevexCOMLib
 
         public bool OpenCOMPort()
         {
-            bool flag = false;
-            SerialDataReceivedEventHandler1 = DataReceived;
-            SerialErrorReceivedEventHandler1 = errorReceived;
+            bool opened = false;
+            _dataReceivedHandler = DataReceived;
+            _errorReceivedHandler = errorReceived;
             try
             {
                 if (COM_PORT_EXISTS)
@@ -200,33 +200,33 @@ namespace RevexCOMLib
                             COMPortSelected.WriteTimeout = 5000;
                             // The handlers are attached after every successful open; any attached
                             // by an earlier open of the same port object are taken off first.
-                            COMPortSelected.DataReceived -= SerialDataReceivedEventHandler1;
-                            COMPortSelected.ErrorReceived -= SerialErrorReceivedEventHandler1;
-                            COMPortSelected.DataReceived += SerialDataReceivedEventHandler1;
-                            COMPortSelected.ErrorReceived += SerialErrorReceivedEventHandler1;
+                            COMPortSelected.DataReceived -= _dataReceivedHandler;
+                            COMPortSelected.ErrorReceived -= _errorReceivedHandler;
+                            COMPortSelected.DataReceived += _dataReceivedHandler;
+                            COMPortSelected.ErrorReceived += _errorReceivedHandler;
                             if (_userInterfaceDataRecieve != null)
                             {
                                 _userInterfaceDataRecieve("DisplayCurrentSettings", "");
                             }
-                            flag = true;
+                            opened = true;
                             IsPortChanged = false;
                         }
                     }
                 }
             }
-            catch (InvalidOperationException ex1)
+            catch (InvalidOperationException ex)
             {
                 // After a failure both flags are set, so the next send tries to open the port
                 // again.
                 IsParameterChanged = true;
                 IsPortChanged = true;
-                sendExceptionToUserInterface(MODULE_NAME, ex1);
+                sendExceptionToUserInterface(MODULE_NAME, ex);
             }
-            catch (UnauthorizedAccessException ex2)
+            catch (UnauthorizedAccessException ex)
             {
                 IsParameterChanged = true;
                 IsPortChanged = true;
-                sendExceptionToUserInterface(MODULE_NAME, ex2);
+                sendExceptionToUserInterface(MODULE_NAME, ex);
             }
             catch (System.IO.IOException ex)
             {
@@ -234,7 +234,7 @@ namespace RevexCOMLib
                 IsPortChanged = true;
                 sendExceptionToUserInterface(MODULE_NAME, ex);
             }
-            return flag;
+            return opened;
         }
 
         public void CloseCOMPort()
@@ -260,17 +260,17 @@ namespace RevexCOMLib
                     }
                 }
             }
-            catch (InvalidOperationException ex1)
+            catch (InvalidOperationException ex)
             {
                 IsParameterChanged = true;
                 IsPortChanged = true;
-                sendExceptionToUserInterface(MODULE_NAME, ex1);
+                sendExceptionToUserInterface(MODULE_NAME, ex);
             }
-            catch (UnauthorizedAccessException ex2)
+            catch (UnauthorizedAccessException ex)
             {
                 IsParameterChanged = true;
                 IsPortChanged = true;
-                sendExceptionToUserInterface(MODULE_NAME, ex2);
+                sendExceptionToUserInterface(MODULE_NAME, ex);
             }
             catch (System.IO.IOException ex)
             {
@@ -286,11 +286,11 @@ namespace RevexCOMLib
             {
                 // Runs on a serial-port worker thread; handlers must marshal to the UI thread
                 // themselves.
-                string str = COMPortSelected.ReadExisting();
-                ReceivedDataLength += str.Length;
+                string received = COMPortSelected.ReadExisting();
+                ReceivedDataLength += received.Length;
                 // Chunks are joined in the buffer and every "\r\n"-ended line is passed on; any
                 // text after the last one waits for the next chunk.
-                sendDataToUserInterface("REVEXdataReceived", str);
+                sendDataToUserInterface("REVEXdataReceived", received);
             }
             catch (Exception ex)
             {
@@ -300,22 +300,22 @@ namespace RevexCOMLib
 
         public void WriteCompleted(IAsyncResult asyncRes)
         {
-            string str = asyncRes.AsyncState.ToString();
+            string state = asyncRes.AsyncState.ToString();
             // Only works as the callback of BeginInvoke on WriteToCOMPortDelegate, since it casts
             // back to that delegate to call EndInvoke.
-            WriteToCOMPortDelegate delegate1 = (WriteToCOMPortDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)asyncRes).AsyncDelegate;
-            bool flag = delegate1.EndInvoke(asyncRes);
-            if (flag && _userInterfaceDataRecieve != null)
+            WriteToCOMPortDelegate writeDelegate = (WriteToCOMPortDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)asyncRes).AsyncDelegate;
+            bool written = writeDelegate.EndInvoke(asyncRes);
+            if (written && _userInterfaceDataRecieve != null)
             {
                 _userInterfaceDataRecieve("UpdatedStatus", "");
             }
-            Console.WriteLine("Write operation began: " + str);
-            Console.WriteLine("Write operation succeeded: " + flag);
+            Console.WriteLine("Write operation began: " + state);
+            Console.WriteLine("Write operation succeeded: " + written);
         }
 
         public bool SendToCOMPort(string sentText)
         {
-            bool flag = false;
+            bool sent = false;
 
             try
             {
@@ -329,21 +329,21 @@ namespace RevexCOMLib
                 if (COMPortSelected.IsOpen && sentText != null)
                 {
                     COMPortSelected.Write(sentText);
-                    flag = true;
+                    sent = true;
                 }
             }
             catch (TimeoutException ex) { sendExceptionToUserInterface(MODULE_NAME, ex); }
-            catch (InvalidOperationException ex1) {
-                sendExceptionToUserInterface(MODULE_NAME, ex1);
+            catch (InvalidOperationException ex) {
+                sendExceptionToUserInterface(MODULE_NAME, ex);
                 IsParameterChanged = true;
                 if (_userInterfaceDataRecieve != null)
                 {
                     _userInterfaceDataRecieve("DisplayCurrentSettings", "");
                 }
             }
-            catch (UnauthorizedAccessException ex2)
+            catch (UnauthorizedAccessException ex)
             {
-                sendExceptionToUserInterface(MODULE_NAME, ex2);
+                sendExceptionToUserInterface(MODULE_NAME, ex);
                 CloseCOMPort(COMPortSelected);
                 IsParameterChanged = true;
                 if (_userInterfaceDataRecieve != null)
@@ -351,7 +351,7 @@ namespace RevexCOMLib
                     _userInterfaceDataRecieve("DisplayCurrentSettings", "");
                 }
             }
-            return flag;
+            return sent;
         }
 
         public static void FindCOMPorts()

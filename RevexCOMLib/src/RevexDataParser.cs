@@ -143,7 +143,6 @@ namespace RevexCOMLib
             // the current culture's currency separators.
             string decSeparator = NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
             string groupSeparator = NumberFormatInfo.CurrentInfo.CurrencyGroupSeparator;
-            string.Format("DecSep='{0}'GrpSep='{1}'", decSeparator, groupSeparator);
 
             value = value.Replace(" ", groupSeparator);
             value = value.Replace(",", decSeparator);
@@ -167,9 +166,9 @@ namespace RevexCOMLib
                     return enRevexCommandType.Action;
             }
 
-            foreach (string actionName in Enum.GetNames(typeof(enRevexValidSettingCommands)))
+            foreach (string settingName in Enum.GetNames(typeof(enRevexValidSettingCommands)))
             {
-                if (actionName.ToLower() == cmd)
+                if (settingName.ToLower() == cmd)
                     return enRevexCommandType.Setting;
             }
 
@@ -180,10 +179,8 @@ namespace RevexCOMLib
         {
             try
             {
-                enRevexMeasureType revexMeasureType = enRevexMeasureType.unknown;
                 // Enum.Parse here is case-sensitive and also takes numeric text such as "3".
-                revexMeasureType = (enRevexMeasureType)Enum.Parse(typeof(enRevexMeasureType), textName);
-                return revexMeasureType;
+                return (enRevexMeasureType)Enum.Parse(typeof(enRevexMeasureType), textName);
             }
             catch
             {
@@ -195,9 +192,7 @@ namespace RevexCOMLib
         {//none
             if ((textUnit.Trim() == "-")) return enRevexUnit.none;
 
-            enRevexUnit revexUnit = enRevexUnit.unknown;
-            revexUnit = (enRevexUnit)Enum.Parse(typeof(enRevexUnit), textUnit);
-            return revexUnit;
+            return (enRevexUnit)Enum.Parse(typeof(enRevexUnit), textUnit);
         }
 
         private double getMeasuredValue(string textValue)
@@ -253,8 +248,7 @@ namespace RevexCOMLib
                 case enRevexMeasureType.S:
                     return "> 3680";
                 case enRevexMeasureType.cosF:
-                    int unknow1 = 1;
-                    return unknow1.ToString("N2");
+                    return 1.ToString("N2");
                 case enRevexMeasureType.Pext:
                     return "> 9999";
                 case enRevexMeasureType.Sext:
