@@ -154,7 +154,7 @@ namespace REVEXplusPC
         /// </summary>        
         private void AccessForm(string description, enRevexMeasureType type, double value, string valueExceeded, enRevexUnit unit, bool id, bool cal, bool inv, DateTime created, string  primedata)
         {
-            dsMain.tbMeasurementRow row = (dsMain.tbMeasurementRow)_data.NewtbMeasurementRow();
+            dsMain.tbMeasurementRow row = _data.NewtbMeasurementRow();
 
             // The row takes the number as it stands before the increment below, so the box always
             // shows the number the next reading will get.
@@ -190,7 +190,7 @@ namespace REVEXplusPC
             // add data and fit size again
             _data.Rows.Add(row);
             // increment based on cb_Checked value, once the row is in, so a failed add uses no number
-            CurrentMeasuringNumber = CurrentMeasuringNumber + ((this.cbDoNotIncrement.Checked || (this.CurrentMeasuringNumber >= 999999999)) ? 0 : 1);
+            CurrentMeasuringNumber = CurrentMeasuringNumber + ((this.cbDoNotIncrement.Checked || (this.CurrentMeasuringNumber >= getMaxMeasuringNum())) ? 0 : 1);
             // Accepting at once keeps every row Unchanged, so ResultData never holds pending
             // inserts.
             _data.AcceptChanges();
@@ -237,7 +237,7 @@ namespace REVEXplusPC
         private void tbNextMeasuringOrderNum_KeyPress(object sender, KeyPressEventArgs e)
         {
             // allow backspace but  dont allow nondigits
-            if (e.KeyChar == (char)8)    // backspace key
+            if (e.KeyChar == (char)Keys.Back)
                 return;
 
             // Pasted text skips this filter; TextChanged and checkMeasuringNo handle non-digit
@@ -255,12 +255,12 @@ namespace REVEXplusPC
 
                 // Parsing as long lets an over-range entry such as 1000000000 be caught and capped
                 // instead of failing as an int.
-                if (no > 999999999)
+                if (no > getMaxMeasuringNum())
                 {
                     MessageBox.Show(MUIBase.GetLabel("MAINFORM_DG_MAXNUM_EXCEEDED"), MUIBase.GetLabel("COMMON_LABEL_WARNING"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Setting the property raises TextChanged again, which checks the capped value
                     // once more.
-                    this.CurrentMeasuringNumber = 999999999;
+                    this.CurrentMeasuringNumber = getMaxMeasuringNum();
                     tbNextMeasuringOrderNum.SelectAll();
 
                     return false;
