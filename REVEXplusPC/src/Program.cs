@@ -13,10 +13,10 @@ namespace REVEXplusPC
         [STAThread]
         static void Main(string[] args)
         {
-            bool onlyCreateConfig = false;
-            bool selectedConfig = false;
-            bool autochangeConfig = false;
-            string useCOMPort = "";
+            bool selectFlag = false;
+            bool selectValue = false;
+            bool useFlag = false;
+            string useValue = "";
                         
             // Only exactly two arguments are recognised. Any other count starts with the defaults.
             // The switch names are matched case-insensitively.
@@ -24,29 +24,28 @@ namespace REVEXplusPC
             {
                 if (args[0].ToLower() == "-select")
                 {
-                    onlyCreateConfig = true;
+                    selectFlag = true;
                     // Any value other than "on", in any case, turns selection off.
-                    selectedConfig = (args[1].ToLower() == "on") ? true : false;
+                    selectValue = (args[1].ToLower() == "on");
                 }
                 else if (args[0].ToLower() == "-use")
                 {
-                    autochangeConfig = true;
-                    // The port name is upper-cased, so "-use com3" gives "COM3".
-                    useCOMPort = args[1].ToUpper();
+                    useFlag = true;
+                    // The language code is upper-cased, so "-use en" gives "EN".
+                    useValue = args[1].ToUpper();
                 }
             }
 
-            AppDomain tempCurrentDomain = AppDomain.CurrentDomain;
             // The handler is registered before the main form is created, so failures during its
             // construction are also logged.
-            tempCurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(tempCurrentDomain_UnhandledException);
+            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmMain(onlyCreateConfig, selectedConfig, autochangeConfig, useCOMPort));
+            Application.Run(new frmMain(selectFlag, selectValue, useFlag, useValue));
         }
 
-        static void tempCurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
             Exception exp = (Exception)e.ExceptionObject;
             string log = "";
